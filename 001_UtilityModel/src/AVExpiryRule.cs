@@ -1,0 +1,9 @@
+namespace Utility.Model
+{
+    /// <summary>
+    /// Anti virus expiry rule of a compliance policy.
+    /// </summary>
+    public class AVExpiryRule
+    {
+    }
+}
