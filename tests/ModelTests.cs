@@ -2,7 +2,7 @@ namespace Tests
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel;
+    using System.Linq;
     using Utility.Enums;
     using Utility.Model;
     using Xunit;
@@ -125,6 +125,30 @@ namespace Tests
             Assert.Equal(JobAppliedType.None, new GeoFenceModel().jobAppliedType);
             Assert.Equal(JobStatus.SCHEDULED, new JobInfo().jobStatus);
             Assert.Equal("Not Available", new SimInfoModel().IMEI);
+        }
+
+        [Fact]
+        public void WifiSettingsRoundTripThroughXml()
+        {
+            var wifi = new WifiModel
+            {
+                wifiSettingsModel = new List<WifiConfigurationModel>
+                {
+                    new WifiConfigurationModel("Office", "ann", "secret", WifiSecurityType.None, true, true),
+                    new WifiConfigurationModel("Guest", null, "guest", WifiSecurityType.None, false, false),
+                },
+            };
+            var xml = Xml.Write(wifi);
+            var doc = System.Xml.Linq.XDocument.Parse(xml);
+            Assert.Equal("WifiDetails", doc.Root.Name.LocalName);
+            Assert.Equal(2, doc.Root.Elements("WifiDetail").Count());
+
+            var copy = Xml.Read<WifiModel>(xml).wifiSettingsModel;
+            Assert.Equal(2, copy.Count);
+            Assert.Equal(("Office", "ann", "secret", WifiSecurityType.None, true, true),
+                (copy[0].SSID, copy[0].UserName, copy[0].Password, copy[0].SecurityType, copy[0].AutoConnect, copy[0].HiddenNetwork));
+            Assert.Equal(("Guest", (string)null, "guest", WifiSecurityType.None, false, false),
+                (copy[1].SSID, copy[1].UserName, copy[1].Password, copy[1].SecurityType, copy[1].AutoConnect, copy[1].HiddenNetwork));
         }
     }
 }

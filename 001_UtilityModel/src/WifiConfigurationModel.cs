@@ -8,6 +8,14 @@ namespace Utility.Model
     public class WifiConfigurationModel
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="WifiConfigurationModel" /> class for
+        /// XmlSerializer, which reads Wifi settings through <see cref="WifiModel" />.
+        /// </summary>
+        private WifiConfigurationModel()
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="WifiConfigurationModel" /> class.
         /// </summary>
         /// <param name="ssid">ssid</param>
