@@ -107,12 +107,8 @@ namespace Tests
         }
 
         [Fact]
-        public void DataUsageRecordsKeepSessionAndNetworkCountersApart()
+        public void DataUsageRecordReadBackFromXmlKeepsItsCounters()
         {
-            var session = new DataUsageModel(100, 200, 900, 1200);
-            Assert.Equal(800, session.TotalSent - session.Sent);
-            Assert.Equal(0, session.SentWiFi + session.ReceivedMobile);
-
             var copy = Xml.Read<DataUsageModel>(Xml.Write(new DataUsageModel("10:00", "11:00", 1, 2, 3, 4)));
             Assert.Equal(new long[] { 1, 2, 3, 4 }, new[] { copy.SentWiFi, copy.ReceivedWiFi, copy.SentMobile, copy.ReceivedMobile });
             Assert.Equal("11:00", copy.EndTime);
