@@ -75,15 +75,7 @@ namespace Utility.Model
         /// </summary>
         public override bool Equals(object app)
         {
-            bool flag = false;
-            if (app != null)
-            {
-                if (app is DeviceApp)
-                {
-                    flag = Equals(app as DeviceApp);
-                }
-            }
-            return flag;
+            return Equals(app as DeviceApp);
         }
 
         /// <summary>
@@ -330,7 +322,7 @@ namespace Utility.Model
         public string jobXml;
         public string jobTime;
         public JobType jobType;
-        public Enums.JobStatus jobStatus;
+        public JobStatus jobStatus;
         public JobName jobName;
 
         /// <summary>
@@ -339,7 +331,7 @@ namespace Utility.Model
         /// </summary>
         public JobInfo()
         {
-            jobStatus = Enums.JobStatus.SCHEDULED;
+            jobStatus = JobStatus.SCHEDULED;
         }
     }
 
