@@ -167,8 +167,7 @@ namespace Utility.Model
             {
                 // Result is 0 when the limit is blank or the type is neither 2 (MB) nor 3 (GB);
                 // unparsable text converts as 0.
-                Double value = 0;
-                long finalresult = 0;
+                double value = 0;
                 if (!string.IsNullOrWhiteSpace(this.WarningLimit))
                 {
                     // Parsing uses the current culture, so the decimal separator follows the
@@ -179,7 +178,7 @@ namespace Utility.Model
                     else if(WarningLimitTypeProp == 3)
                         return UtilityClass.ConvertToBytes(value, Enums.DataUnit.GB);
                 }
-                return finalresult;
+                return 0;
             }
         }
 
@@ -193,8 +192,7 @@ namespace Utility.Model
             {
                 // Same rules as WarningLimitProp: type 2 is MB, type 3 is GB, anything else gives
                 // 0 bytes.
-                Double value = 0;
-                long finalresult = 0;
+                double value = 0;
                 if (!string.IsNullOrWhiteSpace(this.ThresholdLimit))
                 {
                     double.TryParse(this.ThresholdLimit, out value);
@@ -203,7 +201,7 @@ namespace Utility.Model
                     else if (ThresholdLimitTypeProp == 3)
                         return UtilityClass.ConvertToBytes(value, Enums.DataUnit.GB);
                 }
-                return finalresult;
+                return 0;
             }
         }
     }
