@@ -28,7 +28,7 @@ namespace Utility.Model
             SentWiFi = 0;
             ReceivedWiFi = 0;
             SentMobile = 0;
-            ReceivedWiFi = 0;
+            ReceivedMobile = 0;
 
         }  
         /// <summary>
