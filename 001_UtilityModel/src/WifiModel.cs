@@ -12,7 +12,7 @@ namespace Utility.Model
         /// <summary>
         /// Gets or sets list of WifiSettingsDetails.
         /// </summary>
-        [System.Xml.Serialization.XmlElement("WifiDetail")]
-        public List<Utility.Model.WifiConfigurationModel> wifiSettingsModel { get; set; }
+        [XmlElement("WifiDetail")]
+        public List<WifiConfigurationModel> wifiSettingsModel { get; set; }
     }
 }
