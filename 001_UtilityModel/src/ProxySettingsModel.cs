@@ -28,10 +28,10 @@ namespace Utility.Model
             // throws at ToLower.
             set
             {
-                bool isValid;
-                if (bool.TryParse(value.ToLower(), out isValid))
+                bool proxyEnabled;
+                if (bool.TryParse(value.ToLower(), out proxyEnabled))
                 {
-                    this.ProxyEnabled = isValid;
+                    this.ProxyEnabled = proxyEnabled;
                 }
             }
         }
